@@ -426,6 +426,7 @@ namespace syvarix.httpcommunication {
 				ClearOutputData();
 				m_Method = WebRequestMethod.POST;
 				CreateRequest(true);
+				m_HttpWebRequest.ContentLength = 0;
 				GetResponse(true);
 				SaveNewCookies();
 				SaveResponseFromServer();
@@ -730,6 +731,7 @@ namespace syvarix.httpcommunication {
 				SaveNewCookies();
 				string newUrl = m_HttpWebResponse.Headers["Location"];
 				newUrl = GetPageUrl(newUrl, m_HttpWebResponse.ResponseUri.AbsoluteUri);
+				CloseResponse();
 				if(visitedUrls.Contains(newUrl)){
 					throw new WebException("Request aborted due to an infinite redirection loop caused by HttpStatusCode.Found statuses.", WebExceptionStatus.ReceiveFailure);
 				}
@@ -783,7 +785,7 @@ namespace syvarix.httpcommunication {
 					if(string.IsNullOrEmpty(m_DownloadFilename)){
 						m_DownloadFilename = DEFAULT_DOWNLOAD_FILENAME;
 					}
-					m_DownloadFilePath = savePath.Trim(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar + m_DownloadFilename;
+					m_DownloadFilePath = savePath.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar + m_DownloadFilename;
 				}
 				using(FileStream outputFileStream = new FileStream(m_DownloadFilePath, FileMode.Create)){
 					byte[] buffer = new byte[8096];
@@ -883,7 +885,7 @@ namespace syvarix.httpcommunication {
 		private Stream GetResponseStream(){
 			Stream bareStream = m_HttpWebResponse.GetResponseStream();
 			string encoding = m_HttpWebResponse.ContentEncoding;
-			if(string.IsNullOrEmpty(encoding)){
+			if(!m_EnableDecompression || string.IsNullOrEmpty(encoding)){
 				return bareStream;
 			}
 			if(encoding.IndexOf("gzip", StringComparison.OrdinalIgnoreCase) >= 0 || encoding.IndexOf("sdch", StringComparison.OrdinalIgnoreCase) >= 0){
