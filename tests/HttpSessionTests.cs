@@ -47,7 +47,7 @@ namespace syvarix.httpcommunication.Tests
 		}
 
 		[Fact]
-		public void RedirectsAreFollowedWithTheirCookiesAndTheSessionGoesOn()
+		public void RedirectsAreFollowedWithTheirCookiesAndALoopEndsInAnError()
 		{
 			HttpSession session = Session();
 			session.TimeOut = 5000;
@@ -68,22 +68,15 @@ namespace syvarix.httpcommunication.Tests
 
 			Get(session, "/echo");
 			Assert.Contains("method=GET\npath=/echo\n", session.ResponseFromServer);
-		}
 
-		[Fact]
-		public void RedirectLoopEndsInAnErrorAndTheSessionGoesOn()
-		{
-			HttpSession session = Session();
-			session.TimeOut = 5000;
 			session.RequestUrl = m_Server.Url("/loop/a");
 			session.SendGETrequest();
-
 			Assert.True(session.ErrorOccurred);
 			Assert.Equal(WebExceptionStatus.ReceiveFailure, session.SpecificErrorStatus);
 			Assert.Contains("infinite redirection loop", session.ErrorMessage);
 
 			Get(session, "/echo");
-			Assert.Contains("method=GET", session.ResponseFromServer);
+			Assert.Contains("method=GET\npath=/echo\n", session.ResponseFromServer);
 		}
 
 		[Fact]

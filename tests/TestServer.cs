@@ -23,16 +23,14 @@ namespace syvarix.httpcommunication.Tests
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
-			Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			Root = "http://127.0.0.1:" + Port;
+			Root = "http://127.0.0.1:" + port;
 			m_Listener.Prefixes.Add(Root + "/");
 			m_Listener.Start();
 			m_Thread = new Thread(Serve) { IsBackground = true };
 			m_Thread.Start();
 		}
-
-		public int Port { get; private set; }
 
 		public string Root { get; private set; }
 
