@@ -70,6 +70,7 @@ namespace syvarix.httpcommunication {
 		private Exception m_Exception;
 		private string m_ErrorMessage;
 		private WebExceptionStatus m_ErrorStatus;
+		private HttpStatusCode m_StatusCode;
 		
 		private static Dictionary<string, string[]> m_MimeExtensions;
 		
@@ -297,7 +298,7 @@ namespace syvarix.httpcommunication {
 		public HttpStatusCode TransferStatus{
 			get{
 				if(m_HttpWebResponse != null){
-					return m_HttpWebResponse.StatusCode;
+					return m_StatusCode;
 				}
 				return default(HttpStatusCode);
 			}
@@ -382,11 +383,15 @@ namespace syvarix.httpcommunication {
 				WebException we = (WebException) e;
 				m_HttpWebResponse = (HttpWebResponse) we.Response;
 				SaveNewCookies();
+				if(m_HttpWebResponse != null){
+					m_StatusCode = m_HttpWebResponse.StatusCode;
+				}
 				m_ErrorStatus = ((WebException) e).Status;
 			}
 			else{
 				m_ErrorStatus = WebExceptionStatus.UnknownError;
 			}
+			CloseResponse();
 			m_Exception = e;
 			if(m_FeedbackProvider != null){
 				m_FeedbackProvider.ProcessError(e, false);
@@ -647,7 +652,7 @@ namespace syvarix.httpcommunication {
 		
 		private void CreateRequest(bool stopForRedirect){
 			m_HttpWebRequest = (HttpWebRequest) WebRequest.Create(m_RequestUrl);
-                        m_HttpWebRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip, deflate, sdch";
+                        m_HttpWebRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip, deflate";
 			if(m_TimeOut > 0){
 		        	m_HttpWebRequest.Timeout = m_TimeOut;
 			}
@@ -692,7 +697,7 @@ namespace syvarix.httpcommunication {
 			formEncodedData.Append("Content-Transfer-Encoding: binary");
 			formEncodedData.Append("\r\n");
 			formEncodedData.Append("\r\n");
-			m_PostData = Encoding.ASCII.GetBytes(formEncodedData.ToString());
+			m_PostData = m_Encoding.GetBytes(formEncodedData.ToString());
 			m_HttpWebRequest.ContentLength = m_PostData.Length + uploadDocument.Length + endBoundary.LongLength;
 		}
 		
@@ -702,23 +707,23 @@ namespace syvarix.httpcommunication {
 		
 		private void SendDataStream(FileStream uploadDocument, byte[] endBoundary){
 			long totalBytesRead = 0;
-			Stream requestStream = m_HttpWebRequest.GetRequestStream();
-			requestStream.Write(m_PostData, 0, m_PostData.Length);
-			if(uploadDocument != null){
-				byte[] buffer = new byte[1024];
-				int bytesRead = uploadDocument.Read(buffer, 0, buffer.Length);
-				totalBytesRead += bytesRead;
-				while(bytesRead > 0){
-					requestStream.Write(buffer, 0, bytesRead);
-					bytesRead = uploadDocument.Read(buffer, 0, buffer.Length);
+			using(Stream requestStream = m_HttpWebRequest.GetRequestStream()){
+				requestStream.Write(m_PostData, 0, m_PostData.Length);
+				if(uploadDocument != null){
+					byte[] buffer = new byte[1024];
+					int bytesRead = uploadDocument.Read(buffer, 0, buffer.Length);
 					totalBytesRead += bytesRead;
-					if(m_FeedbackProvider != null){
-						m_FeedbackProvider.FireProgressBarUpdate(totalBytesRead);
+					while(bytesRead > 0){
+						requestStream.Write(buffer, 0, bytesRead);
+						bytesRead = uploadDocument.Read(buffer, 0, buffer.Length);
+						totalBytesRead += bytesRead;
+						if(m_FeedbackProvider != null){
+							m_FeedbackProvider.FireProgressBarUpdate(totalBytesRead);
+						}
 					}
+					requestStream.Write(endBoundary, 0, endBoundary.Length);
 				}
-				requestStream.Write(endBoundary, 0, endBoundary.Length);
 			}
-			requestStream.Close();
 		}
 
 		private void GetResponse(bool stopforRedirect){
@@ -744,6 +749,7 @@ namespace syvarix.httpcommunication {
 			}
 			m_ResponseUrl = m_HttpWebResponse.ResponseUri.AbsoluteUri;
 			m_ResponseContentType = m_HttpWebResponse.ContentType;
+			m_StatusCode = m_HttpWebResponse.StatusCode;
 			m_ErrorStatus = WebExceptionStatus.Success;
 		}
 		
@@ -944,7 +950,7 @@ namespace syvarix.httpcommunication {
 		/// <param name="baseUrl">Assumed to be a full URL path usually representing this page</param>
 		/// <returns>The full URL of the newPath</returns>
 		public static string GetPageUrl(string newPath, string baseUrl){
-			baseUrl = HttpUtility.HtmlDecode(baseUrl);
+			baseUrl = new Uri(HttpUtility.HtmlDecode(baseUrl)).AbsoluteUri;
 			newPath = HttpUtility.HtmlDecode(newPath);
 			string url;
 			if(!Regex.IsMatch(newPath, "^http(s?)://")){

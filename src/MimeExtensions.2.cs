@@ -57,7 +57,7 @@ namespace syvarix.httpcommunication
             mimeTypes.Add("application/binhex", new string[] { ".hqx" });
             mimeTypes.Add("application/binhex4", new string[] { ".hqx" });
             mimeTypes.Add("application/book", new string[] { ".boo", ".book" });
-            mimeTypes.Add("application/ccxml+xml,", new string[] { ".ccxml" });
+            mimeTypes.Add("application/ccxml+xml", new string[] { ".ccxml" });
             mimeTypes.Add("application/cdf", new string[] { ".cdf" });
             // These five keys differ only in their last word, and each maps to its own extension.
             // They are one-to-one in both directions: .cdmic, for instance, leads back only to the

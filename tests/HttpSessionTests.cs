@@ -143,13 +143,13 @@ namespace syvarix.httpcommunication.Tests
 				RecordingFeedback feedback = new RecordingFeedback();
 				HttpSession session = Session(feedback);
 				session.RequestUrl = m_Server.Url("/echo");
-				session.AddNameValuePair("title", "report");
-				session.SendPOSTrequestFromFormForUpload("doc", "report.txt", file, "text/plain");
+				session.AddNameValuePair("title", "Zoë's report");
+				session.SendPOSTrequestFromFormForUpload("doc", "résumé.txt", file, "text/plain");
 
 				Assert.False(session.ErrorOccurred, session.ErrorMessage);
 				Assert.Contains("type=multipart/form-data; boundary=", session.ResponseFromServer);
-				Assert.Contains("Content-Disposition: form-data; name=\"title\"\r\n\r\nreport\r\n", session.ResponseFromServer);
-				Assert.Contains("Content-Disposition: form-data; name=\"doc\"; filename=\"report.txt\"\r\nContent-Type: text/plain\r\n", session.ResponseFromServer);
+				Assert.Contains("Content-Disposition: form-data; name=\"title\"\r\n\r\nZoë's report\r\n", session.ResponseFromServer);
+				Assert.Contains("Content-Disposition: form-data; name=\"doc\"; filename=\"résumé.txt\"\r\nContent-Type: text/plain\r\n", session.ResponseFromServer);
 				Assert.Contains("\r\n\r\n" + new string('u', 3000) + "\r\n--", session.ResponseFromServer);
 				Assert.Equal(3000, feedback.Progress.Last());
 				Assert.Empty(session.GetNameValuePairs());
@@ -312,6 +312,8 @@ namespace syvarix.httpcommunication.Tests
 			Assert.Equal("http://example.com/dir/page.html?y=2", HttpSession.GetPageUrl("?y=2", page));
 			Assert.Equal("http://cdn.example.com/lib.js", HttpSession.GetPageUrl("//cdn.example.com/lib.js", page));
 			Assert.Equal("http://example.com/dir/a.php?b=1&c=2", HttpSession.GetPageUrl("a.php?b=1&amp;c=2", "http://example.com/dir/"));
+			Assert.Equal("http://example.com/root.html", HttpSession.GetPageUrl("/root.html", "http://example.com"));
+			Assert.Equal("http://example.com/next.html", HttpSession.GetPageUrl("next.html", "http://example.com"));
 		}
 
 		[Fact]
