@@ -386,7 +386,7 @@ namespace syvarix.httpcommunication {
 				if(m_HttpWebResponse != null){
 					m_StatusCode = m_HttpWebResponse.StatusCode;
 				}
-				m_ErrorStatus = ((WebException) e).Status;
+				m_ErrorStatus = we.Status;
 			}
 			else{
 				m_ErrorStatus = WebExceptionStatus.UnknownError;
@@ -677,8 +677,7 @@ namespace syvarix.httpcommunication {
 		}
 		
 		private void SetPostDataForURLEncoded(){
-			string postData = GetNameValuePairsForUrlEncoded().ToString();
-			m_PostData = Encoding.ASCII.GetBytes(postData);
+			m_PostData = Encoding.ASCII.GetBytes(GetNameValuePairsForUrlEncoded().ToString());
 			m_HttpWebRequest.ContentType = "application/x-www-form-urlencoded";
 			m_HttpWebRequest.ContentLength = m_PostData.LongLength;
 		}
@@ -734,8 +733,7 @@ namespace syvarix.httpcommunication {
 					visitedUrls = new List<string>();
 				}
 				SaveNewCookies();
-				string newUrl = m_HttpWebResponse.Headers["Location"];
-				newUrl = GetPageUrl(newUrl, m_HttpWebResponse.ResponseUri.AbsoluteUri);
+				string newUrl = GetPageUrl(m_HttpWebResponse.Headers["Location"], m_HttpWebResponse.ResponseUri.AbsoluteUri);
 				CloseResponse();
 				if(visitedUrls.Contains(newUrl)){
 					throw new WebException("Request aborted due to an infinite redirection loop caused by HttpStatusCode.Found statuses.", WebExceptionStatus.ReceiveFailure);
@@ -917,7 +915,7 @@ namespace syvarix.httpcommunication {
 				throw new ArgumentNullException("urlDomain");
 			}
 			urlDomain = urlDomain.Trim('.');
-			if(!urlDomain.Trim('.').Contains(".")){
+			if(!urlDomain.Contains(".")){
 				throw new ArgumentException("urlDomain");
 			}
 			if(string.IsNullOrEmpty(urlScheme)){
