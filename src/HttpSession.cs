@@ -47,7 +47,7 @@ namespace syvarix.httpcommunication {
 		
 		private string m_RequestUrl = string.Empty;
 		private string m_ReferrerUrl = string.Empty;
-		private System.Text.Encoding m_Encoding;
+		private Encoding m_Encoding;
 		private HttpFeedbackProvider m_FeedbackProvider;
 		private HttpWebRequest m_HttpWebRequest;
 		private HttpWebResponse m_HttpWebResponse;
@@ -100,7 +100,7 @@ namespace syvarix.httpcommunication {
 		/// <param name="feedbackProvider"><see cref="HttpFeedbackProvider"/>Converts low-level communication messages to user-friendly messages.</param>
 		public HttpSession(Encoding encoding, string userAgent, HttpFeedbackProvider feedbackProvider){
 			ClearOutputData();
-			System.Net.ServicePointManager.Expect100Continue = false;
+			ServicePointManager.Expect100Continue = false;
 			m_NameValuePairs = new List<string[]>();
 			m_Encoding = encoding;
 			m_CookieJar = new CookieContainer();
@@ -725,10 +725,10 @@ namespace syvarix.httpcommunication {
 			}
 		}
 
-		private void GetResponse(bool stopforRedirect){
+		private void GetResponse(bool stopForRedirect){
 			m_HttpWebResponse = (HttpWebResponse) m_HttpWebRequest.GetResponse();
 			List<string> visitedUrls = null;
-			while(stopforRedirect && m_HttpWebResponse.StatusCode == HttpStatusCode.Found){
+			while(stopForRedirect && m_HttpWebResponse.StatusCode == HttpStatusCode.Found){
 				if(visitedUrls == null){
 					visitedUrls = new List<string>();
 				}
@@ -789,7 +789,7 @@ namespace syvarix.httpcommunication {
 					if(string.IsNullOrEmpty(m_DownloadFilename)){
 						m_DownloadFilename = DEFAULT_DOWNLOAD_FILENAME;
 					}
-					m_DownloadFilePath = savePath.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar + m_DownloadFilename;
+					m_DownloadFilePath = savePath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar + m_DownloadFilename;
 				}
 				using(FileStream outputFileStream = new FileStream(m_DownloadFilePath, FileMode.Create)){
 					byte[] buffer = new byte[8096];
@@ -958,7 +958,7 @@ namespace syvarix.httpcommunication {
 				}
 				else{
 					if(newPath.StartsWith("/")){
-						int n = baseUrl.IndexOf("/", protocol.Length + 3, StringComparison.InvariantCultureIgnoreCase);
+						int n = baseUrl.IndexOf("/", protocol.Length + Uri.SchemeDelimiter.Length, StringComparison.InvariantCultureIgnoreCase);
 						string domain = baseUrl.Substring(0, n);
 						url = domain + newPath;
 					}
